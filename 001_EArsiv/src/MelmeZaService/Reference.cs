@@ -1,5 +1,6 @@
 namespace EArsiv.MelmeZaService {
     using System;
+    using EArsiv = global::EArsiv;
     
     
     /// <remarks/>
