@@ -71,7 +71,6 @@ namespace EFatura
                     // columns next to the designer ones.
                     dgstok.AutoGenerateColumns = false;
                     dgstok.RowHeadersVisible = false;
-                    dgstok.DataSource = dtTablo;
 					
 					// Columns are bound by index, so this mapping relies on the designer order
 					// kod, ad, vergi, kno, tip, vno, carpan. Reordering the designer columns
@@ -89,6 +88,7 @@ namespace EFatura
 					dgstok.Columns[4].DataPropertyName = "tip";
 					dgstok.Columns[5].DataPropertyName = "averno";
 					dgstok.Columns[6].DataPropertyName = "carpan3"; //Kalem Çarpanı
+					dgstok.DataSource = dtTablo;
 				}else{
 					MessageBox.Show("Sunucuya erişilemiyor." + '\n' + '\n' + "Lütfen ayarlarınızı kontrol ediniz.", "Sunucu Ayarları", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
@@ -100,7 +100,7 @@ namespace EFatura
 		}
 		void Btn_filtreClick(object sender, EventArgs e)
 		{
-			dgstok.DataSource="";
+			dgstok.DataSource=null;
 			// Whitespace-only text trims to "" and lists every product, the same as an empty box.
 			if(tb_aratext.Text!=""){stoklistesi(tb_aratext.Text.Trim());}else{stoklistesi("");}
 		}
