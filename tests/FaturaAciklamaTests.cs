@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,6 +34,20 @@ namespace EInvoice.Tests
 			var form = OpenWithLines();
 			form.Close();
 			Assert.Equal(lines, EArsiv.EArsiv.ftrnot);
+		}
+
+		[Fact]
+		public void EnterMovesToTheNextBoxAndFromTheTenthToTheButton()
+		{
+			var form = OpenWithLines();
+			var keyDown = typeof(Form).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+			form.ActiveControl = form.Controls["tb_aciklama1"];
+			keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Return) });
+			Assert.Same(form.Controls["tb_aciklama2"], form.ActiveControl);
+			form.ActiveControl = form.Controls["tb_aciklama10"];
+			keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Return) });
+			Assert.Same(form.Controls["btnnotg"], form.ActiveControl);
+			form.Close();
 		}
 	}
 }

@@ -498,7 +498,7 @@ namespace EArsiv
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Return)
 			{
-				System.Windows.Forms.SendKeys.Send("{TAB}");
+				this.SelectNextControl(this.ActiveControl, true, true, true, true);
 			}
 		}
 		
