@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,12 +39,11 @@ namespace EInvoice.Tests
 		public void EnterMovesToTheNextBoxAndFromTheTenthToTheButton()
 		{
 			var form = OpenWithLines();
-			var keyDown = typeof(Form).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
 			form.ActiveControl = form.Controls["tb_aciklama1"];
-			keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Return) });
+			StokListeFormTests.Raise(form, "OnKeyDown", new KeyEventArgs(Keys.Return));
 			Assert.Same(form.Controls["tb_aciklama2"], form.ActiveControl);
 			form.ActiveControl = form.Controls["tb_aciklama10"];
-			keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Return) });
+			StokListeFormTests.Raise(form, "OnKeyDown", new KeyEventArgs(Keys.Return));
 			Assert.Same(form.Controls["btnnotg"], form.ActiveControl);
 			form.Close();
 		}

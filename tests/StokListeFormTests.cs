@@ -41,7 +41,7 @@ namespace EInvoice.Tests
 		}
 
 		/// <summary>Raises an event as Windows Forms does, through the control's protected On… method.</summary>
-		static void Raise(Control control, string method, EventArgs e)
+		internal static void Raise(Control control, string method, EventArgs e)
 		{
 			control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
 		}
