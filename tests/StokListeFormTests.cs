@@ -52,7 +52,7 @@ namespace EInvoice.Tests
 			Efatura.dstokkod = "X";
 			Efatura.dstokcarpan = 5;
 			var form = Open();
-			Assert.Equal(new[] { "Z900", "B200", "A100", "A050" }, Codes(form));
+			Assert.Equal(new[] { "Z900", "B200", "A100", "C100", "A050" }, Codes(form));
 			DataGridViewCellCollection row = Grid(form).Rows[2].Cells;
 			Assert.Equal(new object[] { "A100", "Motor yağı", 20.0, 1L, 2L, 1L, 12L }, new object[] { row["kod"].Value, row["ad"].Value, row["vergi"].Value, row["kno"].Value, row["tip"].Value, row["vno"].Value, row["carpan"].Value });
 			Assert.Equal("", Efatura.dstokkod);
@@ -63,7 +63,7 @@ namespace EInvoice.Tests
 		[Theory]
 		[InlineData("rd_uadi", "yağ", new[] { "A100" })]
 		[InlineData("rd_ukod", "A", new[] { "A100", "A050" })]
-		[InlineData("rd_ukod", " ", new[] { "Z900", "B200", "A100", "A050" })]
+		[InlineData("rd_ukod", " ", new[] { "Z900", "B200", "A100", "C100", "A050" })]
 		public void FilterMatchesNameOrCodeAndAnEmptyBoxListsAll(string column, string text, string[] codes)
 		{
 			var form = Open();
@@ -77,7 +77,8 @@ namespace EInvoice.Tests
 		[Theory]
 		[InlineData(1, "B200", "ADET", 2, 3, 1)]
 		[InlineData(2, "A100", "KİLO", 1, 1, 12)]
-		[InlineData(3, "A050", "LİTRE", 3, 2, 1)]
+		[InlineData(3, "C100", "ADET", 5, 4, 2)]
+		[InlineData(4, "A050", "LİTRE", 3, 2, 1)]
 		public void DoubleClickPicksTheRowWithItsUnitAndMultiplier(int row, string kod, string unit, int no, int vno, int carpan)
 		{
 			var form = Open();

@@ -97,6 +97,10 @@ namespace EFatura
 			{
 				MessageBox.Show("Hata No:" + ex.Number.ToString() + '\n' + "Sunucu ayarları yanlış." + '\n' + '\n' + "Lütfen ayarlarınızı kontrol ediniz.", "Sunucu Erşimi", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
+			finally
+			{
+				conn.Close();
+			}
 		}
 		void Btn_filtreClick(object sender, EventArgs e)
 		{
@@ -205,9 +209,9 @@ namespace EFatura
 					DataTable dtTablo = new DataTable();
                     da2addr.Fill(dtTablo);
                     conn2.Close();
-                    // A blank birim3 and every connection failure below are reported as NIU, which
-                    // callers turn into ADET.
-                    gelenbirim = dtTablo.Rows[0]["birim3"].ToString().Trim();
+                    // A blank birim3, a product with no emtia row and every connection failure below
+                    // are reported as NIU, which callers turn into ADET.
+                    if(dtTablo.Rows.Count > 0){gelenbirim = dtTablo.Rows[0]["birim3"].ToString().Trim();}
                     if(gelenbirim!=""){
                     	return gelenbirim;
                     }else{
@@ -222,6 +226,10 @@ namespace EFatura
 			{
 				MessageBox.Show("Hata No:" + ex.Number.ToString() + '\n' + "Sunucu ayarları yanlış." + '\n' + '\n' + "Lütfen ayarlarınızı kontrol ediniz.", "Sunucu Erşimi", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return "NIU";
+			}
+			finally
+			{
+				conn2.Close();
 			}
 		}
 		void Tb_barkodKeyDown(object sender, KeyEventArgs e)
@@ -310,6 +318,10 @@ namespace EFatura
 				catch (SqlException ex)
 				{
 					MessageBox.Show("Hata No:" + ex.Number.ToString() + '\n' + "Sunucu ayarları yanlış." + '\n' + '\n' + "Lütfen ayarlarınızı kontrol ediniz.", "Sunucu Erşimi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				finally
+				{
+					conn.Close();
 				}
 			}
 		}

@@ -1,5 +1,6 @@
 INSERT INTO stoklar VALUES ('B200', 'Deterjan', 18, 2, 1, 3, 0);
 INSERT INTO stoklar VALUES ('A100', 'Motor yağı', 20, 1, 2, 1, 12);
+INSERT INTO stoklar VALUES ('C100', 'Antifriz', 18, 5, 2, 4, 2);
 INSERT INTO stoklar VALUES ('A050', 'Benzin', 18.5, 3, 3, 2, 1);
 INSERT INTO stoklar VALUES ('Z900', 'Hizmet', 0, 4, 0, 0, 1);
 INSERT INTO emtia VALUES (1, 'KGM');
