@@ -205,9 +205,9 @@ namespace EFatura
 					cmd.Connection = conn2;
 					cmd.CommandText = "SELECT birim3 from emtia where esira=@stokno";
 					cmd.Parameters.AddWithValue("@stokno", stokno);
-					SqlDataAdapter da2addr = new SqlDataAdapter(cmd);
+					SqlDataAdapter da2 = new SqlDataAdapter(cmd);
 					DataTable dtTablo = new DataTable();
-                    da2addr.Fill(dtTablo);
+                    da2.Fill(dtTablo);
                     conn2.Close();
                     // A blank birim3, a product with no emtia row and every connection failure below
                     // are reported as NIU, which callers turn into ADET.
