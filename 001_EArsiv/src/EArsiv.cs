@@ -437,8 +437,7 @@ namespace EArsiv
 		/// </summary>
 		public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request)
 		{
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 	

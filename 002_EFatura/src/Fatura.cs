@@ -361,10 +361,7 @@ namespace EFatura
 		/// </summary>
 		public virtual string GetCustomizedCacheKey (RequestContext request)
 		{
-			string key = null;
-
-			return key;
-
+			return null;
 		}
 	}
 }
