@@ -11,10 +11,7 @@ namespace EArsiv
 		{
 			
 			public string identifier;
-			/// <summary>
-			/// The @ only escapes the identifier; the field is named alias.
-			/// </summary>
-			public string @alias;
+			public string alias;
 			public string title;
 		}
 		
