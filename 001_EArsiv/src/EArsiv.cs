@@ -619,8 +619,8 @@ namespace EArsiv
 			this.tb_aciklama7.Name = "tb_aciklama7";
 			this.tb_aciklama7.Size = new System.Drawing.Size(426, 14);
 			this.tb_aciklama7.TabIndex = 6;
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(457, 251);
 			this.Controls.Add(this.tb_aciklama10);
 			this.Controls.Add(this.tb_aciklama9);
